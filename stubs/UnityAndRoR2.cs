@@ -12,7 +12,7 @@ namespace UnityEngine
 
 namespace RoR2
 {
-    public enum TeamIndex { Player }
+    public enum TeamIndex { }
     public enum ItemIndex { ExtraLife }
     public enum DamageType { None }
     public class Inventory { public int extraLives; public void RemoveItem(ItemIndex itemIndex, int count) => extraLives -= count; }
